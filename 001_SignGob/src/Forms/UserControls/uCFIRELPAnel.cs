@@ -158,7 +158,7 @@ namespace SignGob.Forms.UserControls
 
                 // Pending items are ordered oldest first by fIns. The search box filters the
                 // unsorted master list, so filtered results keep the server order.
-                tockensModelBindingSource.DataSource = tockensMasterBinding.OrderBy(obd => obd.fIns);
+                tockensModelBindingSource.DataSource = tockensMasterBinding.OrderBy(obd => obd.fIns).ToList();
 
                 gdTockens.DataSource = tockensModelBindingSource;
             }
@@ -341,7 +341,7 @@ namespace SignGob.Forms.UserControls
                 signedsMasterBinding = (List<signModel>)e.Result;
 
                 // Signed items are shown newest signature first.
-                signModelBindingSource.DataSource = signedsMasterBinding.OrderByDescending(obd => obd.dtFechaFirma);
+                signModelBindingSource.DataSource = signedsMasterBinding.OrderByDescending(obd => obd.dtFechaFirma).ToList();
 
                 gbEvidences.DataSource = signModelBindingSource;
             }

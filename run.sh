@@ -1,0 +1,80 @@
+#!/usr/bin/env bash
+# Installs what is missing (Debian), builds both programs into bin/, starts the stand-ins on this machine, then:
+#   bash run.sh test               runs all tests
+#   bash run.sh signgob [false]    starts SignGob.exe
+#   bash run.sh updater <version>  starts updater.exe
+# Stand-ins (see README.md): test PKI + `openssl ocsp` on 127.0.0.1:8889, versions FTP server (pyftpdlib) on
+# 127.0.0.1:2121 serving .run/ftp, signing service on 127.0.0.1:8085, CMD.exe from stubs/shell first on PATH.
+set -euo pipefail
+cd "$(dirname "$0")"
+root=$PWD
+run=$root/.run
+export MONO_IOMAP=all
+export PATH=$root/stubs/shell:$PATH
+
+install() {
+  local need=()
+  command -v mono >/dev/null || need+=(mono-devel)
+  [ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/libgdiplus.so.0 ] || ls /usr/lib/*/libgdiplus.so* >/dev/null 2>&1 || need+=(libgdiplus)
+  command -v Xvfb >/dev/null || need+=(xvfb xauth)
+  /usr/bin/python3 -c 'import pyftpdlib' 2>/dev/null || need+=(python3-pyftpdlib)
+  command -v xdg-open >/dev/null || need+=(xdg-utils)
+  command -v openssl >/dev/null || need+=(openssl)
+  if [ ${#need[@]} -gt 0 ]; then
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+  fi
+}
+
+build() {
+  dotnet build -nologo -v q 001_SignGob/src/SignGob.csproj
+  dotnet build -nologo -v q 002_updater/src/updater.csproj
+  dotnet build -nologo -v q stubs/signService/signService.csproj -o "$run/signService"
+}
+
+listening() { (echo > "/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
+
+waitfor() {
+  for _ in $(seq 1 100); do listening "$1" && return 0; sleep 0.2; done
+  echo "nothing listens on port $1" >&2; return 1
+}
+
+services() {
+  mkdir -p "$run"
+  bash stubs/pki.sh "$run/pki"
+  cp "$run/pki/ac.cer" bin/ac.cer
+  if ! listening 8889; then
+    (cd "$run/pki" && nohup openssl ocsp -index index.txt -port 8889 -rsigner ac.pem -rkey ac.key.pem \
+      -CA ac.pem -ignore_err > "$run/ocsp.log" 2>&1 &)
+  fi
+  if ! listening 2121; then
+    rm -rf "$run/ftp" && cp -r stubs/ftp "$run/ftp" && rm -r "$run/ftp/package"
+    local version
+    version=$(sed -n 's/^Version=\([^\r]*\).*/\1/p' stubs/ftp/SignGob/versions.ini)
+    (cd stubs/ftp/package && /usr/bin/python3 -m zipfile -c "$run/ftp/SignGob/v$version.zip" *)
+    nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -d "$run/ftp" -u versiones -P versiones2016 \
+      > "$run/ftp.log" 2>&1 &
+  fi
+  if ! listening 8085; then
+    nohup mono "$run/signService/signService.exe" http://127.0.0.1:8085/wsSignGob/ signgob firmaGob2016 \
+      "${SIGNGOB_DOCUMENTS:-$root/stubs/signService/documents.json}" > "$run/signService.log" 2>&1 &
+  fi
+  waitfor 8889 && waitfor 2121 && waitfor 8085
+  if [ -z "${DISPLAY:-}" ]; then
+    export DISPLAY=:99
+    [ -e /tmp/.X11-unix/X99 ] || { nohup Xvfb :99 -screen 0 1280x1024x24 > "$run/xvfb.log" 2>&1 & sleep 1; }
+  fi
+}
+
+install
+build
+services
+case "${1:-}" in
+  test)
+    export SIGNGOB_PKI=$run/pki SIGNGOB_FTP=$run/ftp
+    dotnet test -nologo tests/SignGob.Tests/SignGob.Tests.csproj
+    ;;
+  signgob) shift; exec mono bin/SignGob.exe "$@" ;;
+  updater) shift; exec mono bin/updater.exe "$@" ;;
+  *) echo "usage: bash run.sh test | signgob [false] | updater <version>" >&2; exit 2 ;;
+esac
