@@ -10,6 +10,9 @@ cd "$(dirname "$0")"
 root=$PWD
 run=$root/.run
 export MONO_IOMAP=all
+# updater starts SignGob as "<folder>\SignGob.exe": Mono finds the program but takes the folder above as its base
+export MONO_PATH=$root/bin
+started=()
 export PATH=$root/stubs/shell:$PATH
 
 install() {
@@ -44,8 +47,9 @@ services() {
   bash stubs/pki.sh "$run/pki"
   cp "$run/pki/ac.cer" bin/ac.cer
   if ! listening 8889; then
-    (cd "$run/pki" && nohup openssl ocsp -index index.txt -port 8889 -rsigner ac.pem -rkey ac.key.pem \
-      -CA ac.pem -ignore_err > "$run/ocsp.log" 2>&1 &)
+    nohup openssl ocsp -index "$run/pki/index.txt" -port 8889 -rsigner "$run/pki/ac.pem" -rkey "$run/pki/ac.key.pem" \
+      -CA "$run/pki/ac.pem" -ignore_err > "$run/ocsp.log" 2>&1 &
+    started+=($!)
   fi
   if ! listening 2121; then
     rm -rf "$run/ftp" && cp -r stubs/ftp "$run/ftp" && rm -r "$run/ftp/package"
@@ -54,15 +58,17 @@ services() {
     (cd stubs/ftp/package && /usr/bin/python3 -m zipfile -c "$run/ftp/SignGob/v$version.zip" *)
     nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -d "$run/ftp" -u versiones -P versiones2016 \
       > "$run/ftp.log" 2>&1 &
+    started+=($!)
   fi
   if ! listening 8085; then
     nohup mono "$run/signService/signService.exe" http://127.0.0.1:8085/wsSignGob/ signgob firmaGob2016 \
       "${SIGNGOB_DOCUMENTS:-$root/stubs/signService/documents.json}" > "$run/signService.log" 2>&1 &
+    started+=($!)
   fi
   waitfor 8889 && waitfor 2121 && waitfor 8085
   if [ -z "${DISPLAY:-}" ]; then
     export DISPLAY=:99
-    [ -e /tmp/.X11-unix/X99 ] || { nohup Xvfb :99 -screen 0 1280x1024x24 > "$run/xvfb.log" 2>&1 & sleep 1; }
+    [ -e /tmp/.X11-unix/X99 ] || { nohup Xvfb :99 -screen 0 1280x1024x24 > "$run/xvfb.log" 2>&1 & started+=($!); sleep 1; }
   fi
 }
 
@@ -71,6 +77,7 @@ build
 services
 case "${1:-}" in
   test)
+    trap '[ ${#started[@]} -eq 0 ] || kill "${started[@]}" 2>/dev/null' EXIT
     export SIGNGOB_PKI=$run/pki SIGNGOB_FTP=$run/ftp
     dotnet test -nologo tests/SignGob.Tests/SignGob.Tests.csproj
     ;;

@@ -92,6 +92,7 @@ namespace DevExpress.XtraEditors
         public LabelControl()
         {
             Appearance = new Utils.AppearanceObject(this);
+            Font = new Font("Tahoma", 8.25F);
             AutoSize = true;
         }
         public Utils.AppearanceObject Appearance { get; }

@@ -77,6 +77,16 @@ namespace MetroFramework.Forms
             get { return FormBorderStyle == FormBorderStyle.Sizable; }
             set { FormBorderStyle = value ? FormBorderStyle.Sizable : FormBorderStyle.FixedSingle; }
         }
+        bool closing;
+        /// <summary>Under Mono, Application.Exit from a FormClosing handler raises FormClosing again on the form
+        /// that is closing; the nested call is dropped, as Windows does.</summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (closing) return;
+            closing = true;
+            try { base.OnFormClosing(e); }
+            finally { closing = false; }
+        }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Org.BouncyCastle.Asn1;
 using Org.BouncyCastle.Asn1.Pkcs;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Parameters;
@@ -23,7 +24,7 @@ public static class validate
         try
         {
             publicKey = (RsaKeyParameters)new X509CertificateParser().ReadCertificate(File.ReadAllBytes(publicCertificatePath)).GetPublicKey();
-            EncryptedPrivateKeyInfo.GetInstance(File.ReadAllBytes(privateKeyPath));
+            EncryptedPrivateKeyInfo.GetInstance(Asn1Object.FromByteArray(File.ReadAllBytes(privateKeyPath)));
         }
         catch (Exception ex)
         {
@@ -59,6 +60,6 @@ public static class validate
     public static AsymmetricKeyParameter privateKey(string privateKeyPath, string password)
     {
         return PrivateKeyFactory.DecryptKey(password.ToCharArray(),
-            EncryptedPrivateKeyInfo.GetInstance(File.ReadAllBytes(privateKeyPath)));
+            EncryptedPrivateKeyInfo.GetInstance(Asn1Object.FromByteArray(File.ReadAllBytes(privateKeyPath))));
     }
 }
