@@ -74,11 +74,14 @@ services() {
 
 install
 build
+# the tests sign documents: they start from a signing service that holds all of its sample documents again
+[ "${1:-}" != test ] || pkill -f signService.exe || true
 services
 case "${1:-}" in
   test)
     trap '[ ${#started[@]} -eq 0 ] || kill "${started[@]}" 2>/dev/null' EXIT
-    export SIGNGOB_PKI=$run/pki SIGNGOB_FTP=$run/ftp
+    export SIGNGOB_PKI=$run/pki SIGNGOB_FTP=$run/ftp TMPDIR=$run/tmp
+    rm -rf "$TMPDIR" && mkdir -p "$TMPDIR"
     dotnet test -nologo tests/SignGob.Tests/SignGob.Tests.csproj
     ;;
   signgob) shift; exec mono bin/SignGob.exe "$@" ;;
