@@ -39,6 +39,7 @@ namespace MetroFramework.Interfaces
 
 namespace MetroFramework.Components
 {
+    [TypeConverter(typeof(MetroStyleManagerConverter))]
     public class MetroStyleManager : Component, ISupportInitialize
     {
         public MetroStyleManager() { }
@@ -48,6 +49,24 @@ namespace MetroFramework.Components
         public MetroThemeStyle Theme { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+    }
+
+    /// <summary>Reads a style manager kept in the settings as "Style, Theme".</summary>
+    public class MetroStyleManagerConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+        {
+            return sourceType == typeof(string);
+        }
+        public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            string[] parts = ((string)value).Split(',');
+            return new MetroStyleManager
+            {
+                Style = (MetroColorStyle)Enum.Parse(typeof(MetroColorStyle), parts[0].Trim()),
+                Theme = (MetroThemeStyle)Enum.Parse(typeof(MetroThemeStyle), parts[1].Trim())
+            };
+        }
     }
 
     public class MetroToolTip : ToolTip

@@ -33,6 +33,7 @@ namespace SignGob.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Green, Light")]
         public global::MetroFramework.Components.MetroStyleManager mainStyle {
             get {
                 return ((global::MetroFramework.Components.MetroStyleManager)(this["mainStyle"]));
