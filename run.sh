@@ -35,6 +35,8 @@ build() {
   dotnet build -nologo -v q stubs/signService/signService.csproj -o "$run/signService"
 }
 
+x99() { /usr/bin/python3 -c 'import socket; socket.socket(socket.AF_UNIX).connect("/tmp/.X11-unix/X99")' 2>/dev/null; }
+
 listening() { (echo > "/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 
 waitfor() {
@@ -68,7 +70,13 @@ services() {
   waitfor 8889 && waitfor 2121 && waitfor 8085
   if [ -z "${DISPLAY:-}" ]; then
     export DISPLAY=:99
-    [ -e /tmp/.X11-unix/X99 ] || { nohup Xvfb :99 -screen 0 1280x1024x24 > "$run/xvfb.log" 2>&1 & started+=($!); sleep 1; }
+    if ! x99; then
+      # a server that was killed leaves its lock and socket behind
+      rm -f /tmp/.X99-lock /tmp/.X11-unix/X99
+      nohup Xvfb :99 -screen 0 1280x1024x24 > "$run/xvfb.log" 2>&1 &
+      started+=($!)
+      for _ in $(seq 1 50); do x99 && break; sleep 0.2; done
+    fi
   fi
 }
 
