@@ -82,8 +82,11 @@ services() {
 
 install
 build
-# the tests sign documents: they start from a signing service that holds all of its sample documents again
-[ "${1:-}" != test ] || pkill -f signService.exe || true
+# the tests sign documents and check this clone's PKI: they start from stand-ins of their own
+if [ "${1:-}" = test ]; then
+  pkill -f 'signService.exe|openssl ocsp -index|pyftpdlib -i 127.0.0.1' || true
+  for port in 8085 8889 2121; do for _ in $(seq 1 50); do listening $port || break; sleep 0.1; done; done
+fi
 services
 case "${1:-}" in
   test)
