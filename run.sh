@@ -39,9 +39,9 @@ x99() { /usr/bin/python3 -c 'import socket; socket.socket(socket.AF_UNIX).connec
 
 listening() { (echo > "/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 
-waitfor() {
-  for _ in $(seq 1 100); do listening "$1" && return 0; sleep 0.2; done
-  echo "nothing listens on port $1" >&2; return 1
+waitfor() { # check [args]
+  for _ in $(seq 1 100); do "$@" && return 0; sleep 0.2; done
+  echo "still failing after 20 s: $*" >&2; return 1
 }
 
 services() {
@@ -67,7 +67,7 @@ services() {
       "${SIGNGOB_DOCUMENTS:-$root/stubs/signService/documents.json}" > "$run/signService.log" 2>&1 &
     started+=($!)
   fi
-  waitfor 8889 && waitfor 2121 && waitfor 8085
+  waitfor listening 8889 && waitfor listening 2121 && waitfor listening 8085
   if [ -z "${DISPLAY:-}" ]; then
     export DISPLAY=:99
     if ! x99; then
@@ -75,7 +75,7 @@ services() {
       rm -f /tmp/.X99-lock /tmp/.X11-unix/X99
       nohup Xvfb :99 -screen 0 1280x1024x24 > "$run/xvfb.log" 2>&1 &
       started+=($!)
-      for _ in $(seq 1 50); do x99 && break; sleep 0.2; done
+      waitfor x99
     fi
   fi
 }
