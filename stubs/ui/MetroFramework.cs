@@ -193,6 +193,17 @@ namespace MetroFramework.Controls
     {
         public MetroStyleManager StyleManager { get; set; }
         public MetroColorStyle Style { get; set; }
+
+        /// <summary>Under Mono, a BindingSource whose list is replaced raises a metadata change first, and the grid moves
+        /// to the old position before the reset that follows clamps it to the new, shorter list (ArgumentOutOfRangeException
+        /// "y"): that reset is run first.</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            var source = DataSource as BindingSource;
+            if (source != null)
+                source.CurrencyManager.MetaDataChanged += (s, a) => { if (source.Position >= source.Count) source.CurrencyManager.Refresh(); };
+        }
     }
 
     public class MetroContextMenu : ContextMenuStrip, IMetroControl

@@ -86,6 +86,7 @@ namespace SignGob.Tests
                 Assert.DoesNotContain(tockens, t => t.tocken == "TK-2016-0002" || t.tocken == "TK-2016-0003");
                 Assert.Equal(tockens.OrderBy(t => t.fIns).Select(t => t.tocken), tockens.Select(t => t.tocken));
 
+                select(pending, tockens.Last().tocken);
                 Ui.Find<TextBox>(menu, "txtFindTockens").Text = "ACTA";
                 Assert.Equal(new[] { "TK-2016-0004" }, rows<tockensModel>(pending).Select(t => t.tocken));
 
@@ -96,6 +97,7 @@ namespace SignGob.Tests
                 Assert.Equal(evidences.OrderByDescending(s => s.dtFechaFirma).Select(s => s.tocken), evidences.Select(s => s.tocken));
                 Assert.True(Array.FindIndex(evidences, s => s.tocken == "TK-2016-0003") < Array.FindIndex(evidences, s => s.tocken == "TK-2016-0002"));
 
+                select(signed, evidences.Last().tocken);
                 Ui.Find<TextBox>(menu, "txtFindSigneds").Text = "orden de compra";
                 Assert.Equal(new[] { "TK-2016-0002" }, rows<signModel>(signed).Select(s => s.tocken));
             }
@@ -127,6 +129,7 @@ namespace SignGob.Tests
             using (var menu = openMenu(out pending))
             {
                 select(pending, "TK-2016-0001");
+                Assert.Equal(pending.Rows.Count - 1, pending.CurrentCell.RowIndex);
                 var btnSign = Ui.Find<Button>(menu, "btnSign");
 
                 string error = null;
@@ -144,6 +147,7 @@ namespace SignGob.Tests
                     Ui.Find<TextBox>(confirm, "txtPassword").Text = "12345678a";
                     Ui.Find<Button>(confirm, "btnSign").PerformClick();
                 });
+                Ui.Pump(() => !Application.OpenForms.OfType<frmWaith>().Any(f => f.Visible) && rows<tockensModel>(pending).All(t => t.tocken != "TK-2016-0001"));
             }
 
             Assert.DoesNotContain(FIRELPanel.getTockens(serial), t => t.tocken == "TK-2016-0001");
