@@ -58,10 +58,16 @@ namespace updater
                 }
 
                 //DESCARGA EL PAQUETE DE ACTUALIZACIÓN
-                String packFront = classes.updateVersion.downloadLastVersion(ver);
-
-                //CANCELA LA EJECUCIÓN DEL WORKER QUE REALIZA LA SIMULACIÓN DEL AVANCE
-                wrkrPb.CancelAsync();
+                String packFront;
+                try
+                {
+                    packFront = classes.updateVersion.downloadLastVersion(ver);
+                }
+                finally
+                {
+                    //CANCELA LA EJECUCIÓN DEL WORKER QUE REALIZA LA SIMULACIÓN DEL AVANCE, TAMBIÉN SI LA DESCARGA FALLA
+                    wrkrPb.CancelAsync();
+                }
 
                 if (this.pb.Value < 80)
                 {
@@ -192,7 +198,7 @@ namespace updater
                         outputFile.WriteLine(@"TIMEOUT /NOBREAK /T 2"); //ESPERA DOS SEGUNDOS PARA COMENZAR EL PROCESO DE ACTUALIZACIÓN
                         outputFile.WriteLine(@"START /B /I /WAIT {0}\Uninstall.lnk", folderApp.ToString());
                         outputFile.WriteLine(@"IF %ERRORLEVEL% == 0 goto INSTALL");
-                        outputFile.WriteLine(@"else goto QUIT");
+                        outputFile.WriteLine(@"goto QUIT");
                         outputFile.WriteLine(@":INSTALL");
                         //Logica de instalación
                         outputFile.WriteLine(@"START /I {0}\setup /S /V/qf", tempPath.ToString());

@@ -69,6 +69,14 @@ namespace SignGob.Tests
             Assert.Equal(Path.Combine(pki, "usuario.key"), ValuesIni.ReadSection("certificates", "keyPath"));
             Assert.Equal("1001", serial);
             Assert.Equal("GOOD", globalUtils.certificate.certificateData.OCSPStatus);
+
+            // verify.certs: true for a file that exists, false (with the error shown) for a missing one.
+            var provider = new ErrorProvider();
+            var path = new TextBox();
+            Assert.True(verify.certs(Path.Combine(pki, "usuario.cer"), provider, path));
+            Assert.Equal("", provider.GetError(path));
+            Assert.False(verify.certs(Path.Combine(pki, "ninguno.cer"), provider, path));
+            Assert.Equal("No se encontró el archivo.", provider.GetError(path));
         }
 
         [Fact]

@@ -56,6 +56,10 @@ namespace SignGob.Tests
             string cmd = File.ReadAllText(log);
             Assert.Contains("CMD.exe /c " + download + "//" + bat, cmd);
             Assert.Contains("setup /S /V/qf", cmd);
+
+            // A failed uninstall (error level other than 0) ends the script before the install.
+            string[] lines = File.ReadAllLines(Path.Combine(download, bat));
+            Assert.Equal("goto QUIT", lines[Array.IndexOf(lines, "IF %ERRORLEVEL% == 0 goto INSTALL") + 1]);
         }
 
         [Fact]

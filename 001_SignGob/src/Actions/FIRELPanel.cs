@@ -115,7 +115,7 @@ namespace SignGob.Actions
         {
             string filePath = String.Empty;
 
-            OpenFileDialog dialog = new OpenFileDialog();
+            using OpenFileDialog dialog = new OpenFileDialog();
 
             dialog.Filter = type == certType.cer ? "Certificado Público|*.cer" : "Llave privada|*.key";
             dialog.Title = type == certType.cer ? "Certificado público" : "Llave privada";

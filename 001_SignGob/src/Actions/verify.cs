@@ -13,7 +13,7 @@ namespace SignGob.Actions
         public static bool certs(string path, ErrorProvider errorProvider, Control ctrl, string msg = "No se encontró el archivo."
             , ErrorIconAlignment algmnt = ErrorIconAlignment.MiddleLeft)
         {
-            bool validData = true;
+            bool validData = false;
 
             //Limpiamos los errores existentes
             errorProvider.Clear();
@@ -21,14 +21,14 @@ namespace SignGob.Actions
             //Verificamos el archivo de la ruta
             if (!File.Exists(path.Trim()))
             {
-                errorProvider.SetIconAlignment(ctrl, ErrorIconAlignment.MiddleLeft);
+                errorProvider.SetIconAlignment(ctrl, algmnt);
                 errorProvider.SetIconPadding(ctrl, 5);
                 errorProvider.SetError(ctrl, msg);
 
             }
             else
             {
-                validData = false;
+                validData = true;
             }
 
             return validData;

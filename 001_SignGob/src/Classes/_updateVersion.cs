@@ -25,7 +25,7 @@ namespace SignGob.Classes
             string appVersion = 
                 Properties.Settings.Default.applicationVersion.ToString().Trim();
 
-            WebClient ftpClient = new WebClient();
+            using WebClient ftpClient = new WebClient();
 
             var ftpURI = String.Format("ftp://{0}/{1}", Properties.Resources.ftpVersion_Server, Properties.Resources.ftpVersion_versionsInfoFile);
 

@@ -37,7 +37,7 @@ namespace SignGob.Classes
             string appVersion =
                 Properties.Settings.Default.applicationVersion.ToString().Trim();
 
-            WebClient ftpClient = new WebClient();
+            using WebClient ftpClient = new WebClient();
 
             var ftpURI = String.Format("ftp://{0}/{1}", Properties.Resources.ftpVersion_Server, Properties.Resources.ftpVersion_versionsInfoFile);
 
@@ -95,7 +95,7 @@ namespace SignGob.Classes
         {
             string log = string.Empty;
 
-            WebClient ftpClient = new WebClient();
+            using WebClient ftpClient = new WebClient();
 
             var ftpURI = String.Format("ftp://{0}/{1}", Properties.Resources.ftpVersion_Server, Properties.Resources.ftpVersion_ChangeLogFile);
 
@@ -128,7 +128,7 @@ namespace SignGob.Classes
         {
             Stream log = null;
 
-            WebClient ftpClient = new WebClient();
+            using WebClient ftpClient = new WebClient();
 
             var ftpURI = String.Format("ftp://{0}/{1}", Properties.Resources.ftpVersion_Server, Properties.Resources.ftpVersion_ChangeLogFile);
 

@@ -28,14 +28,14 @@ namespace updater.classes
             req.UsePassive = false;
             req.KeepAlive = true;
 
-            FtpWebResponse response = (FtpWebResponse)req.GetResponse();
-            Stream responseStream = response.GetResponseStream();
+            using FtpWebResponse response = (FtpWebResponse)req.GetResponse();
+            using Stream responseStream = response.GetResponseStream();
             long cl = response.ContentLength;
             int bufferSize = 2048;
             int readCount;
             byte[] buffer = new byte[bufferSize];
  
-            FileStream outputStream = new FileStream((fileSavePath + fileName), FileMode.Create);
+            using FileStream outputStream = new FileStream((fileSavePath + fileName), FileMode.Create);
             readCount = responseStream.Read(buffer, 0, bufferSize);
             while (readCount > 0)
             {

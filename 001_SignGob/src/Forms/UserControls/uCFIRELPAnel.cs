@@ -131,8 +131,8 @@ namespace SignGob.Forms.UserControls
             // worker.
             if (bkwrkrTockens.IsBusy) return;
 
-            // The wait form is shown on every call, whatever value showWaithForm has.
-            showWaith();
+            // The countdown passes false, so an automatic reload runs without the wait form.
+            if (showWaithForm) showWaith();
 
             bkwrkrTockens.RunWorkerAsync();
         }
@@ -152,8 +152,8 @@ namespace SignGob.Forms.UserControls
             if (e.Error == null)
             {
                 // On error the previous list and selection stay in place, but the wait form is
-                // hidden and the countdown and time stamp still reset, so a failed load waits a
-                // full interval before the next automatic try.
+                // hidden, the label tells of the failure and the countdown still resets, so a
+                // failed load waits a full interval before the next automatic try.
                 tockensMasterBinding = (List<tockensModel>)e.Result;
 
                 // Pending items are ordered oldest first by fIns. The search box filters the
@@ -166,7 +166,7 @@ namespace SignGob.Forms.UserControls
             hideWaith();
 
             CountDownToRefreshTockensList = Properties.Settings.Default.countDownToRefreshTockensList;
-            refreshStatusListMsgTockens = $"Última actualización de la lista a las {DateTime.Now.ToShortTimeString()} del {DateTime.Now.ToShortDateString()}";
+            refreshStatusListMsgTockens = $"{(e.Error == null ? "Última actualización de la lista" : "Ocurrió un problema al actualizar la lista")} a las {DateTime.Now.ToShortTimeString()} del {DateTime.Now.ToShortDateString()}";
         }
 
         private void tockensModelBindingSource_CurrentItemChanged(object sender, EventArgs e)
@@ -234,7 +234,7 @@ namespace SignGob.Forms.UserControls
 
                 if (actualSelectedBySigned != null)
                 {
-                    frmInfoTocken ifrm = new frmInfoTocken(actualSelectedBySigned)
+                    using frmInfoTocken ifrm = new frmInfoTocken(actualSelectedBySigned)
                     {
                         Owner = (Form)Parent.Parent,
                         Parent = Parent.Parent.Parent,
@@ -266,7 +266,7 @@ namespace SignGob.Forms.UserControls
                 if (!globalUtils.internetStatus.verify)
                     throw new Exception("No se detectó conexion a internet" + Environment.NewLine + "Es necesaria la conexión para la comunicación con el servidor de firma.");
 
-                frmConfirmContractToSign ifrm = new frmConfirmContractToSign(actualSelectedBySigned)
+                using frmConfirmContractToSign ifrm = new frmConfirmContractToSign(actualSelectedBySigned)
                 {
                     Owner = (Form)Parent.Parent,
                     Parent = Parent.Parent.Parent,
@@ -313,7 +313,7 @@ namespace SignGob.Forms.UserControls
 
         private void btnShowInfoDocummentSigned_Click(object sender, EventArgs e)
         {
-            frmInfoEvidence ifrm = new frmInfoEvidence(actualSelectedSigned)
+            using frmInfoEvidence ifrm = new frmInfoEvidence(actualSelectedSigned)
             {
                 Owner = (Form)Parent.Parent,
                 Parent = Parent.Parent.Parent,
@@ -349,7 +349,7 @@ namespace SignGob.Forms.UserControls
             hideWaith();
 
             CountDownToRefreshEvidencesList = Properties.Settings.Default.countDownToRefreshEvidencesList;
-            refreshStatusListMsgEvidences = $"Última actualización de la lista a las {DateTime.Now.ToShortTimeString()} del {DateTime.Now.ToShortDateString()}";
+            refreshStatusListMsgEvidences = $"{(e.Error == null ? "Última actualización de la lista" : "Ocurrió un problema al actualizar la lista")} a las {DateTime.Now.ToShortTimeString()} del {DateTime.Now.ToShortDateString()}";
         }
 
         private void tmSigned_Tick(object sender, EventArgs e)
@@ -372,7 +372,7 @@ namespace SignGob.Forms.UserControls
         {
             if (bkwrkrSigned.IsBusy) return;
 
-            showWaith();
+            if (showWaithForm) showWaith();
 
             bkwrkrSigned.RunWorkerAsync();
         }
