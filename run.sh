@@ -35,7 +35,10 @@ build() {
   dotnet build -nologo -v q stubs/signService/signService.csproj -o "$run/signService"
 }
 
-x99() { /usr/bin/python3 -c 'import socket; socket.socket(socket.AF_UNIX).connect("/tmp/.X11-unix/X99")' 2>/dev/null; }
+xup() { # the local X server that DISPLAY names answers
+  /usr/bin/python3 -c 'import os, socket
+socket.socket(socket.AF_UNIX).connect("/tmp/.X11-unix/X" + os.environ["DISPLAY"].split(":")[1].split(".")[0])' 2>/dev/null
+}
 
 listening() { (echo > "/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 
@@ -68,14 +71,14 @@ services() {
     started+=($!)
   fi
   waitfor listening 8889 && waitfor listening 2121 && waitfor listening 8085
-  if [ -z "${DISPLAY:-}" ]; then
+  if [ -z "${DISPLAY:-}" ] || ! xup; then
     export DISPLAY=:99
-    if ! x99; then
+    if ! xup; then
       # a server that was killed leaves its lock and socket behind
       rm -f /tmp/.X99-lock /tmp/.X11-unix/X99
       nohup Xvfb :99 -screen 0 1280x1024x24 > "$run/xvfb.log" 2>&1 &
       started+=($!)
-      waitfor x99
+      waitfor xup
     fi
   fi
 }
