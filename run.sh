@@ -85,8 +85,9 @@ services() {
 
 install
 build
-# the tests sign documents and check this clone's PKI: they start from stand-ins of their own
+# the tests sign documents and check this clone's PKI: they start from stand-ins of their own, and from Xvfb on :99
 if [ "${1:-}" = test ]; then
+  unset DISPLAY
   pkill -f 'signService.exe|openssl ocsp -index|pyftpdlib -i 127.0.0.1' || true
   for port in 8085 8889 2121; do for _ in $(seq 1 50); do listening $port || break; sleep 0.1; done; done
 fi
