@@ -30,8 +30,8 @@ install() {
 }
 
 build() {
-  dotnet build -nologo -v q 001_SignGob/src/SignGob.csproj
-  dotnet build -nologo -v q 002_updater/src/updater.csproj
+  dotnet build -nologo -v q SignGob/SignGob.csproj
+  dotnet build -nologo -v q updater/updater.csproj
   dotnet build -nologo -v q stubs/signService/signService.csproj -o "$run/signService"
 }
 
