@@ -98,7 +98,7 @@ namespace SignGob.Tests
                 Ui.Find<TextBox>(menu, "txtFindTockens").Text = "ACTA";
                 Assert.Equal(new[] { "TK-2016-0004" }, rows<tockensModel>(pending).Select(t => t.tocken));
 
-                var signed = Ui.Find<DataGridView>(menu, "gbEvidences");
+                var signed = Ui.Find<DataGridView>(menu, "gdEvidences");
                 Ui.Find<TabControl>(menu, "tb").SelectedIndex = 1;
                 Ui.Pump(() => rows<signModel>(signed).Count(s => s.tocken == "TK-2016-0002" || s.tocken == "TK-2016-0003") == 2);
                 var evidences = rows<signModel>(signed);
@@ -175,7 +175,7 @@ namespace SignGob.Tests
             DataGridView pending;
             using (var menu = openMenu(out pending))
             {
-                var signed = Ui.Find<DataGridView>(menu, "gbEvidences");
+                var signed = Ui.Find<DataGridView>(menu, "gdEvidences");
                 Ui.Find<TabControl>(menu, "tb").SelectedIndex = 1;
                 Ui.Pump(() => rows<signModel>(signed).Any(s => s.tocken == "TK-2016-0005"));
                 select(signed, "TK-2016-0005");

@@ -88,7 +88,7 @@ namespace SignGob.Forms.UserControls
             this.lblInfoEvidences = new MetroFramework.Controls.MetroLabel();
             this.metroPanel4 = new MetroFramework.Controls.MetroPanel();
             this.txtFindSigneds = new MetroFramework.Controls.MetroTextBox();
-            this.gbEvidences = new MetroFramework.Controls.MetroGrid();
+            this.gdEvidences = new MetroFramework.Controls.MetroGrid();
             this.descriptionDocummentDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.secuenciaDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.validadorDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -120,7 +120,7 @@ namespace SignGob.Forms.UserControls
             this.tbpg2.SuspendLayout();
             this.metroPanel3.SuspendLayout();
             this.metroPanel4.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gbEvidences)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gdEvidences)).BeginInit();
             this.cmsFirmado.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.signModelBindingSource)).BeginInit();
             this.flowLayoutPanel2.SuspendLayout();
@@ -747,7 +747,7 @@ namespace SignGob.Forms.UserControls
             this.metroPanel4.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.metroPanel4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.metroPanel4.Controls.Add(this.txtFindSigneds);
-            this.metroPanel4.Controls.Add(this.gbEvidences);
+            this.metroPanel4.Controls.Add(this.gdEvidences);
             this.metroPanel4.HorizontalScrollbarBarColor = true;
             this.metroPanel4.HorizontalScrollbarHighlightOnWheel = false;
             this.metroPanel4.HorizontalScrollbarSize = 10;
@@ -793,23 +793,23 @@ namespace SignGob.Forms.UserControls
             this.txtFindSigneds.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
             this.txtFindSigneds.TextChanged += new System.EventHandler(this.txtFindSigneds_TextChanged);
             // 
-            // gbEvidences
+            // gdEvidences
             // 
-            this.gbEvidences.AllowUserToAddRows = false;
-            this.gbEvidences.AllowUserToDeleteRows = false;
-            this.gbEvidences.AllowUserToOrderColumns = true;
-            this.gbEvidences.AllowUserToResizeRows = false;
+            this.gdEvidences.AllowUserToAddRows = false;
+            this.gdEvidences.AllowUserToDeleteRows = false;
+            this.gdEvidences.AllowUserToOrderColumns = true;
+            this.gdEvidences.AllowUserToResizeRows = false;
             dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.gbEvidences.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle5;
-            this.gbEvidences.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.gbEvidences.AutoGenerateColumns = false;
-            this.gbEvidences.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.gbEvidences.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
-            this.gbEvidences.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.gbEvidences.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.gbEvidences.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
-            this.gbEvidences.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
-            this.gbEvidences.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
+            this.gdEvidences.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle5;
+            this.gdEvidences.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.gdEvidences.AutoGenerateColumns = false;
+            this.gdEvidences.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.gdEvidences.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
+            this.gdEvidences.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.gdEvidences.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.gdEvidences.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.None;
+            this.gdEvidences.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
+            this.gdEvidences.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(85)))), ((int)(((byte)(85)))), ((int)(((byte)(85)))));
             dataGridViewCellStyle6.Font = new System.Drawing.Font("Segoe UI Semibold", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -817,9 +817,9 @@ namespace SignGob.Forms.UserControls
             dataGridViewCellStyle6.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
             dataGridViewCellStyle6.SelectionForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(17)))), ((int)(((byte)(17)))), ((int)(((byte)(17)))));
             dataGridViewCellStyle6.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.gbEvidences.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle6;
-            this.gbEvidences.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.gbEvidences.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.gdEvidences.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle6;
+            this.gdEvidences.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.gdEvidences.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.descriptionDocummentDataGridViewTextBoxColumn1,
             this.secuenciaDataGridViewTextBoxColumn,
             this.validadorDataGridViewTextBoxColumn,
@@ -827,8 +827,8 @@ namespace SignGob.Forms.UserControls
             this.tockenDataGridViewTextBoxColumn1,
             this.firmaDataGridViewTextBoxColumn,
             this.cadenaOriginalDataGridViewTextBoxColumn});
-            this.gbEvidences.ContextMenuStrip = this.cmsFirmado;
-            this.gbEvidences.DataSource = this.signModelBindingSource;
+            this.gdEvidences.ContextMenuStrip = this.cmsFirmado;
+            this.gdEvidences.DataSource = this.signModelBindingSource;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             dataGridViewCellStyle7.Font = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -836,15 +836,15 @@ namespace SignGob.Forms.UserControls
             dataGridViewCellStyle7.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
             dataGridViewCellStyle7.SelectionForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(17)))), ((int)(((byte)(17)))), ((int)(((byte)(17)))));
             dataGridViewCellStyle7.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.gbEvidences.DefaultCellStyle = dataGridViewCellStyle7;
-            this.gbEvidences.EnableHeadersVisualStyles = false;
-            this.gbEvidences.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.gbEvidences.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.gbEvidences.Location = new System.Drawing.Point(0, 33);
-            this.gbEvidences.MultiSelect = false;
-            this.gbEvidences.Name = "gbEvidences";
-            this.gbEvidences.ReadOnly = true;
-            this.gbEvidences.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
+            this.gdEvidences.DefaultCellStyle = dataGridViewCellStyle7;
+            this.gdEvidences.EnableHeadersVisualStyles = false;
+            this.gdEvidences.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.gdEvidences.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.gdEvidences.Location = new System.Drawing.Point(0, 33);
+            this.gdEvidences.MultiSelect = false;
+            this.gdEvidences.Name = "gdEvidences";
+            this.gdEvidences.ReadOnly = true;
+            this.gdEvidences.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(85)))), ((int)(((byte)(85)))), ((int)(((byte)(85)))));
             dataGridViewCellStyle8.Font = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -852,22 +852,22 @@ namespace SignGob.Forms.UserControls
             dataGridViewCellStyle8.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(102)))), ((int)(((byte)(102)))));
             dataGridViewCellStyle8.SelectionForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(17)))), ((int)(((byte)(17)))), ((int)(((byte)(17)))));
             dataGridViewCellStyle8.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.gbEvidences.RowHeadersDefaultCellStyle = dataGridViewCellStyle8;
-            this.gbEvidences.RowHeadersVisible = false;
-            this.gbEvidences.RowHeadersWidth = 4;
-            this.gbEvidences.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.gdEvidences.RowHeadersDefaultCellStyle = dataGridViewCellStyle8;
+            this.gdEvidences.RowHeadersVisible = false;
+            this.gdEvidences.RowHeadersWidth = 4;
+            this.gdEvidences.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             dataGridViewCellStyle9.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle9.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.gbEvidences.RowsDefaultCellStyle = dataGridViewCellStyle9;
-            this.gbEvidences.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.gbEvidences.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.Silver;
-            this.gbEvidences.RowTemplate.DefaultCellStyle.SelectionForeColor = System.Drawing.Color.Black;
-            this.gbEvidences.RowTemplate.DefaultCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.gbEvidences.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.gbEvidences.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.gbEvidences.Size = new System.Drawing.Size(849, 417);
-            this.gbEvidences.Style = MetroFramework.MetroColorStyle.Silver;
-            this.gbEvidences.TabIndex = 3;
+            this.gdEvidences.RowsDefaultCellStyle = dataGridViewCellStyle9;
+            this.gdEvidences.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gdEvidences.RowTemplate.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.Silver;
+            this.gdEvidences.RowTemplate.DefaultCellStyle.SelectionForeColor = System.Drawing.Color.Black;
+            this.gdEvidences.RowTemplate.DefaultCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.gdEvidences.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.gdEvidences.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.gdEvidences.Size = new System.Drawing.Size(849, 417);
+            this.gdEvidences.Style = MetroFramework.MetroColorStyle.Silver;
+            this.gdEvidences.TabIndex = 3;
             // 
             // descriptionDocummentDataGridViewTextBoxColumn1
             // 
@@ -1029,7 +1029,7 @@ namespace SignGob.Forms.UserControls
             this.tbpg2.ResumeLayout(false);
             this.metroPanel3.ResumeLayout(false);
             this.metroPanel4.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.gbEvidences)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gdEvidences)).EndInit();
             this.cmsFirmado.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.signModelBindingSource)).EndInit();
             this.flowLayoutPanel2.ResumeLayout(false);
@@ -1058,7 +1058,7 @@ namespace SignGob.Forms.UserControls
         private MetroFramework.Controls.MetroPanel metroPanel3;
         private MetroFramework.Controls.MetroLabel lblInfoEvidences;
         private MetroFramework.Controls.MetroPanel metroPanel4;
-        private MetroFramework.Controls.MetroGrid gbEvidences;
+        private MetroFramework.Controls.MetroGrid gdEvidences;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
         private System.Windows.Forms.Button btnShowInfoDocummentSigned;
         private System.Windows.Forms.BindingSource signModelBindingSource;

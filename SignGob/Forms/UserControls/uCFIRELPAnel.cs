@@ -343,7 +343,7 @@ namespace SignGob.Forms.UserControls
                 // Signed items are shown newest signature first.
                 signModelBindingSource.DataSource = signedsMasterBinding.OrderByDescending(obd => obd.dtFechaFirma).ToList();
 
-                gbEvidences.DataSource = signModelBindingSource;
+                gdEvidences.DataSource = signModelBindingSource;
             }
 
             hideWaith();
@@ -433,7 +433,7 @@ namespace SignGob.Forms.UserControls
             // secuencia and validador are matched exactly as they are stored.
             signModelBindingSource.DataSource = signedsMasterBinding.Where(qry => qry.descriptionDocumment.ToLower().Contains(filter) || qry.fechaFirma.Contains(filter) || qry.secuencia.Contains(filter) || qry.validador.Contains(filter)).ToList();
 
-            gbEvidences.DataSource = signModelBindingSource;
+            gdEvidences.DataSource = signModelBindingSource;
         }
     }
 }
