@@ -18,7 +18,7 @@ namespace updater
             {
                 if (args.Count() == 0) throw new ArgumentNullException("version");
                 if (String.IsNullOrEmpty(args[0])) throw new ArgumentNullException("version");
-                Application.Run(new updateVersion(args[0].ToString().Trim()));
+                Application.Run(new updateVersion(args[0].Trim()));
             }
             catch (Exception ex)
             {

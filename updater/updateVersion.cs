@@ -31,7 +31,6 @@ namespace updater
 
         private void wrkr_DoWork(object sender, DoWorkEventArgs e)
         {
-            BackgroundWorker worker = (BackgroundWorker)sender;
             String ver = (String)e.Argument;
 
             if (!e.Cancel)
@@ -52,7 +51,7 @@ namespace updater
                             lbl.Text = "Descargando actualización...";
                         });
                 }
-                catch (Exception err)
+                catch (Exception)
                 {
 
                 }
@@ -79,7 +78,7 @@ namespace updater
                                 pb.Value = 80;
                             });
                     }
-                    catch (Exception err)
+                    catch (Exception)
                     {
 
                     }
@@ -93,7 +92,7 @@ namespace updater
                             lbl.Text = "Descomprimiendo paquete de actualización...";
                         });
                 }
-                catch (Exception err)
+                catch (Exception)
                 {
 
                 }
@@ -111,7 +110,7 @@ namespace updater
                                 pb.Value = 90;
                             });
                     }
-                    catch (Exception err)
+                    catch (Exception)
                     {
 
                     }
@@ -146,7 +145,7 @@ namespace updater
                                 lbl.Text = "Ejecutando aplicación...";
                             });
                     }
-                    catch (Exception errl)
+                    catch (Exception)
                     {
 
                     } 
@@ -181,7 +180,7 @@ namespace updater
                                 lbl.Text = "Ejecutando instalador...";
                             });
                     }
-                    catch (Exception errl)
+                    catch (Exception)
                     {
 
                     } 
@@ -191,29 +190,29 @@ namespace updater
 
                     string folderApp = pathFolders.shortExecutingFolderPath;
 
-                    using (StreamWriter outputFile = new StreamWriter(String.Format(@"{0}\{1}", tempPath.ToString(), batName), true))
+                    using (StreamWriter outputFile = new StreamWriter(String.Format(@"{0}\{1}", tempPath, batName), true))
                     {
 
                         outputFile.WriteLine(@"@ECHO OFF");
                         outputFile.WriteLine(@"TIMEOUT /NOBREAK /T 2"); //ESPERA DOS SEGUNDOS PARA COMENZAR EL PROCESO DE ACTUALIZACIÓN
-                        outputFile.WriteLine(@"START /B /I /WAIT {0}\Uninstall.lnk", folderApp.ToString());
+                        outputFile.WriteLine(@"START /B /I /WAIT {0}\Uninstall.lnk", folderApp);
                         outputFile.WriteLine(@"IF %ERRORLEVEL% == 0 goto INSTALL");
                         outputFile.WriteLine(@"goto QUIT");
                         outputFile.WriteLine(@":INSTALL");
                         //Logica de instalación
-                        outputFile.WriteLine(@"START /I {0}\setup /S /V/qf", tempPath.ToString());
+                        outputFile.WriteLine(@"START /I {0}\setup /S /V/qf", tempPath);
                         outputFile.WriteLine(@":QUIT");
                         outputFile.WriteLine(@"EXIT");
                     }
 
-                    if (File.Exists(String.Format(@"{0}\{1}", tempPath.ToString(), batName)))
+                    if (File.Exists(String.Format(@"{0}\{1}", tempPath, batName)))
                     {
                         ProcessStartInfo startInfo = new ProcessStartInfo();
                         startInfo.FileName = @"CMD.exe";
-                        startInfo.Arguments = String.Format(@"/c {0}//{1}", tempPath.ToString(), batName);
+                        startInfo.Arguments = String.Format(@"/c {0}//{1}", tempPath, batName);
                         startInfo.CreateNoWindow = true;
                         startInfo.UseShellExecute = false;
-                        startInfo.WorkingDirectory = folderApp.ToString();
+                        startInfo.WorkingDirectory = folderApp;
                         Process process = Process.Start(startInfo);
                         process.Close();
                     }
@@ -264,7 +263,7 @@ namespace updater
                                 pb.Value += 3;
                             });
                     }
-                    catch (Exception err)
+                    catch (Exception)
                     {
 
                     }

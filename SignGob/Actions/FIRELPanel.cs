@@ -40,7 +40,7 @@ namespace SignGob.Actions
                 // HTTP status and service status are not checked here. Any failure is logged and
                 // rethrown, including a null Data when the body cannot be deserialized.
                 var response =
-                    client.Execute<service<List<tockensModel>>>(request) as RestSharp.RestResponse<service<List<tockensModel>>>;
+                    client.Execute<service<List<tockensModel>>>(request);
 
                 tockens = response.Data.Response;
 
@@ -183,7 +183,7 @@ namespace SignGob.Actions
             request.AddUrlSegment("secuencia", secuencia);
 
             var response =
-                client.Execute<service>(request) as RestSharp.RestResponse<service>;
+                client.Execute<service>(request);
 
             // Checks run in this order: HTTP status, a deserialized body, then the service's own
             // code, where only "1" means success.
@@ -230,7 +230,7 @@ namespace SignGob.Actions
             request.AddUrlSegment("serialCertificado", serial);
 
             var response =
-                client.Execute<service<List<signModel>>>(request) as RestSharp.RestResponse<service<List<signModel>>>;
+                client.Execute<service<List<signModel>>>(request);
 
             if (response.StatusCode != HttpStatusCode.OK)
             {

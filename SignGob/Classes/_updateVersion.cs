@@ -23,7 +23,7 @@ namespace SignGob.Classes
         {
             bool isCurrentVersion = true;
             string appVersion = 
-                Properties.Settings.Default.applicationVersion.ToString().Trim();
+                Properties.Settings.Default.applicationVersion.Trim();
 
             using WebClient ftpClient = new WebClient();
 
@@ -48,8 +48,8 @@ namespace SignGob.Classes
             // A value containing '=' yields more than two parts, so the defaults are kept.
             if (stableVersionInfo.Count() == 2)
             {
-                isCurrentVersion = appVersion.Equals(stableVersionInfo[1].ToString().Trim());
-                lastVersion = stableVersionInfo[1].ToString().Trim();
+                isCurrentVersion = appVersion.Equals(stableVersionInfo[1].Trim());
+                lastVersion = stableVersionInfo[1].Trim();
             }
 
             return isCurrentVersion;

@@ -35,7 +35,7 @@ namespace SignGob.Classes
             // current.
             bool isCurrentVersion = true;
             string appVersion =
-                Properties.Settings.Default.applicationVersion.ToString().Trim();
+                Properties.Settings.Default.applicationVersion.Trim();
 
             using WebClient ftpClient = new WebClient();
 
@@ -62,7 +62,7 @@ namespace SignGob.Classes
                     {
                         // If the section or key is absent, version stays empty. The result is then
                         // false for any non-empty application version.
-                        version = data["Stable"]["Version"].ToString().Trim();
+                        version = data["Stable"]["Version"].Trim();
                         // On a failed parse lastVersionDate is DateTime.MinValue.
                         DateTime.TryParse(data["Stable"]["Date"], out lastVersionDate);
                     }

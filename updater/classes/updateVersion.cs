@@ -30,7 +30,6 @@ namespace updater.classes
 
             using FtpWebResponse response = (FtpWebResponse)req.GetResponse();
             using Stream responseStream = response.GetResponseStream();
-            long cl = response.ContentLength;
             int bufferSize = 2048;
             int readCount;
             byte[] buffer = new byte[bufferSize];
